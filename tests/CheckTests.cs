@@ -16,7 +16,7 @@ namespace JalnoRel.Tests
         const string AppPath = @"SOFTWARE\Microsoft\Windows\CurrentVersion\App Paths\chrome.exe";
         const string UserChoice = @"Software\Microsoft\Windows\Shell\Associations\UrlAssociations\http\UserChoice";
         const string Citrix64 = @"C:\Program Files\Citrix\ICA Client\CDViewer.exe";
-        static readonly string[] Rows = { "lblgchromeinstalled", "lblgchromeversion", "lblgchromebrowser", "lblcitrixinstalled", "lblcitrixversion" };
+        static readonly string[] Shown = { "lblgchromeinstalled", "lblgchromeversion", "lblgchromebrowser", "lblcitrixinstalled", "lblcitrixversion", "txtStatus" };
 
         readonly string startFolder = Environment.CurrentDirectory;
         readonly string folder = Path.Combine(Path.GetTempPath(), Path.GetRandomFileName());
@@ -50,7 +50,7 @@ namespace JalnoRel.Tests
             {
                 form.Show();
                 ((Button)form.Controls.Find("btnCheck", true)[0]).PerformClick();
-                return Rows.Concat(new[] { "txtStatus" }).Select(name => form.Controls.Find(name, true)[0].Text).ToArray();
+                return Shown.Select(name => form.Controls.Find(name, true)[0].Text).ToArray();
             }
         }
 
