@@ -15,7 +15,6 @@ namespace JalnoRel.Tests
     {
         const string AppPath = @"SOFTWARE\Microsoft\Windows\CurrentVersion\App Paths\chrome.exe";
         const string UserChoice = @"Software\Microsoft\Windows\Shell\Associations\UrlAssociations\http\UserChoice";
-        const string Citrix64 = @"C:\Program Files\Citrix\ICA Client\CDViewer.exe";
         static readonly string[] Shown = { "lblgchromeinstalled", "lblgchromeversion", "lblgchromebrowser", "lblcitrixinstalled", "lblcitrixversion", "txtStatus" };
 
         readonly string startFolder = Environment.CurrentDirectory;
