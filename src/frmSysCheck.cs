@@ -29,6 +29,7 @@ namespace JalnoRel
             bool isDefault = false;
             bool isGoogleinstalled = false;
             bool isCitrixinstalled = false;
+            txtStatus.Clear();
             //Chrome installed?
             isGoogleinstalled = isChromeInstalled();
             if (isGoogleinstalled)
@@ -44,8 +45,6 @@ namespace JalnoRel
                 lblgchromeinstalled.Text = "Failed!";
                 lblgchromeinstalled.Visible = true;
                 chromeinstalledbad.Visible = true;
-                // Messages are appended and never cleared, so each click adds to the text from
-                // earlier clicks.
                 txtStatus.Text += "\r\nGoogle Chrome is not installed!\r\n";
             }
 
