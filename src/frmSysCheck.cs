@@ -174,13 +174,13 @@ namespace JalnoRel
                 // fails.
                 if (Version != "")
                 {
-                    string[] MyConString = Version.Split('.');
-                    if (MyConString[0].Trim().Length > 0)
-                        int.TryParse(MyConString[0].Trim(), out curMajor);
+                    string[] versionParts = Version.Split('.');
+                    if (versionParts[0].Trim().Length > 0)
+                        int.TryParse(versionParts[0].Trim(), out curMajor);
                     else retValue = false;
 
-                    if (MyConString[1].Trim().Length > 0)
-                        int.TryParse(MyConString[1].Trim(), out curMinor);
+                    if (versionParts[1].Trim().Length > 0)
+                        int.TryParse(versionParts[1].Trim(), out curMinor);
                     else
                         retValue = false;
                 }
@@ -238,13 +238,13 @@ namespace JalnoRel
 
                 if (Version != "")
                 {
-                    string[] MyConString = Version.Split('.');
-                    if (MyConString[0].Trim().Length > 0)
-                        int.TryParse(MyConString[0].Trim(), out curMajor);
+                    string[] versionParts = Version.Split('.');
+                    if (versionParts[0].Trim().Length > 0)
+                        int.TryParse(versionParts[0].Trim(), out curMajor);
                     else reval = false;
 
-                    if (MyConString[1].Trim().Length > 0)
-                        int.TryParse(MyConString[1].Trim(), out curMinor);
+                    if (versionParts[1].Trim().Length > 0)
+                        int.TryParse(versionParts[1].Trim(), out curMinor);
                     else
                         reval = false;
                 }
