@@ -160,13 +160,13 @@ namespace JalnoRel
             {
                 if (System.IO.File.Exists(citFile))
                 {
-                    Version = System.Diagnostics.FileVersionInfo.GetVersionInfo(citFile.ToString()).FileVersion;
+                    Version = System.Diagnostics.FileVersionInfo.GetVersionInfo(citFile).FileVersion;
                 }
                 else
                 {
                     if (System.IO.File.Exists(citFile2))
                     {
-                        Version = System.Diagnostics.FileVersionInfo.GetVersionInfo(citFile2.ToString()).FileVersion;
+                        Version = System.Diagnostics.FileVersionInfo.GetVersionInfo(citFile2).FileVersion;
                     }
                 }
 
@@ -222,14 +222,14 @@ namespace JalnoRel
                 // The default value of the App Paths key holds the full path to chrome.exe. A
                 // per-user install under HKCU is checked first, and HKLM only when HKCU has no
                 // entry.
-                obj = (object)Microsoft.Win32.Registry.GetValue(@"HKEY_CURRENT_USER\SOFTWARE\Microsoft\Windows\CurrentVersion\App Paths\chrome.exe", "", null);
+                obj = Microsoft.Win32.Registry.GetValue(@"HKEY_CURRENT_USER\SOFTWARE\Microsoft\Windows\CurrentVersion\App Paths\chrome.exe", "", null);
                 if (obj != null)
                 {
                     Version = System.Diagnostics.FileVersionInfo.GetVersionInfo(obj.ToString()).FileVersion;
                 }
                 else
                 {
-                    obj = (object)Microsoft.Win32.Registry.GetValue(@"HKEY_LOCAL_MACHINE\SOFTWARE\Microsoft\Windows\CurrentVersion\App Paths\chrome.exe", "", null);
+                    obj = Microsoft.Win32.Registry.GetValue(@"HKEY_LOCAL_MACHINE\SOFTWARE\Microsoft\Windows\CurrentVersion\App Paths\chrome.exe", "", null);
                     if (obj != null)
                     {
                         Version = System.Diagnostics.FileVersionInfo.GetVersionInfo(obj.ToString()).FileVersion;
@@ -268,14 +268,14 @@ namespace JalnoRel
             bool reval = false;
             try
             {
-                obj = (object)Microsoft.Win32.Registry.GetValue(@"HKEY_CURRENT_USER\SOFTWARE\Microsoft\Windows\CurrentVersion\App Paths\chrome.exe", "", null);
+                obj = Microsoft.Win32.Registry.GetValue(@"HKEY_CURRENT_USER\SOFTWARE\Microsoft\Windows\CurrentVersion\App Paths\chrome.exe", "", null);
                 if (obj != null)
                 {
                     reval=System.IO.File.Exists(obj.ToString());
                 }
                 else
                 {
-                    obj = (object)Microsoft.Win32.Registry.GetValue(@"HKEY_LOCAL_MACHINE\SOFTWARE\Microsoft\Windows\CurrentVersion\App Paths\chrome.exe", "", null);
+                    obj = Microsoft.Win32.Registry.GetValue(@"HKEY_LOCAL_MACHINE\SOFTWARE\Microsoft\Windows\CurrentVersion\App Paths\chrome.exe", "", null);
                     if (obj != null)
                     {
                         reval = System.IO.File.Exists(obj.ToString());
