@@ -248,7 +248,7 @@ namespace JalnoRel
                     else
                         reval = false;
                 }
-                if ((curMajor >= chromeMajor) && (curMinor >= 0))
+                if ((curMajor >= chromeMajor) && (curMinor >= chromeMinor))
                 {
                     reval = true;
                 }
